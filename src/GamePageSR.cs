@@ -27,7 +27,7 @@ public class GamePageSR : MonoBehaviour {
 				pauseObj.SetActive (true);
 				AudioListener.pause = true;
 				PauseMenu.isPauseMenu = true;
-
+				Time.timeScale = 0f;
 			}
 		}
     }
@@ -48,7 +48,7 @@ public class GamePageSR : MonoBehaviour {
 		Time.timeScale = 1f;
         Dashboad.isGameOver = false;
 		AudioListener.pause = false;
-		
+		Application.LoadLevel(0);
     }
 	
 

@@ -1,0 +1,3 @@
+public class BlastSr {
+	public static bool isBlastplayer;
+}

@@ -1,0 +1,3 @@
+public class Dashboad {
+	public static bool isGameOver;
+}

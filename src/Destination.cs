@@ -1,0 +1,3 @@
+public class Destination {
+	public static bool isLevelComplete;
+}

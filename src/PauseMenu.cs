@@ -1,0 +1,3 @@
+public class PauseMenu {
+	public static bool isPauseMenu, isOptionMenu;
+}
